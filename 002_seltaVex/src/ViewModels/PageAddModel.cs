@@ -1,0 +1,13 @@
+namespace seltaVex.ViewModels;
+
+public class PageAddModel : PageBaseViewModel
+{
+    public new string Title { get; set; }
+    public new string Slug { get; set; }
+    public new string Content { get; set; }
+    public new string? CustomJs { get; set; }
+    public new string? SEO { get; set; }
+    public new string? Social { get; set; }
+    public new string? MetaTitle { get; set; }
+    public new string? MetaDescription { get; set; }
+}
