@@ -8,5 +8,10 @@ namespace seltaVex
     public class ArabicDescriptionAttribute : System.Attribute
     {
         public string ArabicDescription { get; private set; }
+
+        public ArabicDescriptionAttribute(string arabicDescription)
+        {
+            ArabicDescription = arabicDescription;
+        }
     }
 }

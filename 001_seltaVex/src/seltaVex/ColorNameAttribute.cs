@@ -8,5 +8,10 @@ namespace seltaVex
     public class ColorNameAttribute : System.Attribute
     {
         public string ColorName { get; private set; }
+
+        public ColorNameAttribute(string colorName)
+        {
+            ColorName = colorName;
+        }
     }
 }

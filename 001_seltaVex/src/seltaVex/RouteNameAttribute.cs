@@ -8,5 +8,10 @@ namespace seltaVex
     public class RouteNameAttribute : Attribute
     {
         public string RouteName { get; private set; }
+
+        public RouteNameAttribute(string routeName)
+        {
+            RouteName = routeName;
+        }
     }
 }

@@ -1,6 +1,6 @@
 /*
  * Reads application settings from the shared Infrastructure.Config.config object and turns some of
- * them into ready-to-use values: the SQL Server connection string, a new DataContext built from
+ * them into ready-to-use values: the PostgreSQL connection string, a new DataContext built from
  * it, keys, folder and URL bases, and a file-extension check against a configured allow list.
  * Nothing is cached, so each call reads configuration again, and a missing key comes back as null.
  */
@@ -38,7 +38,7 @@ namespace fendeFen.Helpers
             // PageProcessor does with using blocks.
             DbContextOptionsBuilder<DataContext> dbConOb = new DbContextOptionsBuilder<DataContext>().EnableSensitiveDataLogging();
 
-            DataContext _Data = new DataContext(dbConOb.UseSqlServer(ConnectionString(), b => b.MigrationsAssembly("dratalix-Api")).Options);
+            DataContext _Data = new DataContext(dbConOb.UseNpgsql(ConnectionString(), b => b.MigrationsAssembly("dratalix-Api")).Options);
 
             return _Data;
         }

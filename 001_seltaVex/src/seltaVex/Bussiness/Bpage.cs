@@ -106,7 +106,7 @@ namespace seltaVex.Bussiness
                     EndDate = x.EndDate,
                     CreatedBy = GetUserName(x.CreatedBy),
                     ModifiedBy = GetUserName(x.LastModifiedBy),
-                    CreatedDate = x.CreatedDate?.ToString("yyyy-MM-dd HH:mm:ss") ?? string.Empty,
+                    CreatedDate = x.CreatedDate.HasValue ? x.CreatedDate.Value.ToString("yyyy-MM-dd HH:mm:ss") : string.Empty,
 
 
                 }).FirstOrDefaultAsync();

@@ -21,6 +21,34 @@ namespace seltaVex.Generic
 {
     public class AbsBusiness : IFacade<object>
     {
+        protected DataContext DbContext { get; }
+
+        public AbsBusiness(DataContext context)
+        {
+            DbContext = context;
+        }
+
+        /// <summary>
+        /// The menu named by the caller's MenuId claim, if it has one.
+        /// </summary>
+        protected Guid? GetMenuId(ClaimsPrincipal _User)
+        {
+            return Guid.TryParse(_User.FindFirst("MenuId")?.Value, out Guid menuId) ? menuId : null;
+        }
+
+        protected string GetUserId(ClaimsPrincipal _User)
+        {
+            return _User.FindFirst(Enums.Misc.UserId.ToString())?.Value;
+        }
+
+        /// <summary>
+        /// This program holds no user directory, so a user is named by the id itself.
+        /// </summary>
+        protected static string GetUserName(string userId)
+        {
+            return userId;
+        }
+
         public virtual Task<ApiResponse> GetDataAsync(ClaimsPrincipal _User, string Language, string _Search)
         {
 

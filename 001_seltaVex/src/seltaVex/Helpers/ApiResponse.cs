@@ -3,6 +3,7 @@
  */
 using seltaVex.Generic;
 using System.Collections.Generic;
+using System.Text.Json.Serialization;
 
 namespace seltaVex.Helpers
 {
@@ -14,5 +15,15 @@ namespace seltaVex.Helpers
         public IEnumerable<string> error { get; set; }
 
         public object data { get; set; }
+
+        // Bpage answers through these; they stay out of the JSON, whose names they would share.
+        [JsonIgnore]
+        public int Code { get; set; }
+
+        [JsonIgnore]
+        public string Message { get; set; }
+
+        [JsonIgnore]
+        public Dictionary<string, object> Data { get; set; } = new Dictionary<string, object>();
     }
 }

@@ -2,6 +2,7 @@
  * Database entity for a site page in the cf_Pages table, keyed by a Guid, with page text, script
  * and SEO fields plus the shared status and audit columns of CommonField1.
  */
+global using Page = seltaVex.Models.Pages;
 using seltaVex.Helpers;
 using Microsoft.EntityFrameworkCore;
 using System;
@@ -32,5 +33,18 @@ namespace seltaVex.Models
         public string MetaTitle { get; set; }
 
         public string MetaDescription { get; set; }
+
+        // The columns below are read and written by Bpage.
+        public int? No { get; set; }
+        public string Language { get; set; }
+        public string Details { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
+        public string CreatedBy { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public string ModifiedBy { get; set; }
+        public DateTime? ModifiedDate { get; set; }
+        public string LastModifiedBy { get; set; }
+        public Guid? Menu_Id { get; set; }
     }
 }

@@ -9,7 +9,6 @@
  * exception is logged and returned as an Error status carrying the log entry's id.
  */
 using CoreFramework.Models;
-using fendeFen.FirebaseConfiguration;
 using fendeFen.Generic;
 using fendeFen.Helpers;
 using seltaVex.Generic;
@@ -60,7 +59,7 @@ namespace seltaVex.Processor
                     // language is compared with the English enum's GetHashCode as text; both
                     // branches build the same query and response, so the language value does not
                     // change the result.
-                    if (language == Language.English.GetHashCode().ToString())
+                    if (language == Enums.Language.English.GetHashCode().ToString())
                     {
                         // A null or empty search turns the Title filter into true, so every active
                         // page matches; the filter and ordering run in the database as part of the

@@ -66,6 +66,11 @@ namespace seltaVex.ViewModels
         public string Social { get; set; }
         public string MetaTitle { get; set; }
         public string MetaDescription { get; set; }
+        public int? No { get; set; }
+        public string Language { get; set; }
+        public string Details { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
         public PageAddModel()
         {
         }
@@ -87,6 +92,11 @@ namespace seltaVex.ViewModels
         public string Social { get; set; }
         public string MetaTitle { get; set; }
         public string MetaDescription { get; set; }
+        public int? No { get; set; }
+        public string Language { get; set; }
+        public string Details { get; set; }
+        public DateTime? StartDate { get; set; }
+        public DateTime? EndDate { get; set; }
         public PageUpdateModel()
         {
         }
