@@ -18,4 +18,4 @@ as_postgres() { su postgres -c "psql -v ON_ERROR_STOP=1 -qAt $*"; }
     as_postgres "-c \"CREATE ROLE seltavex LOGIN PASSWORD 'seltavex'\""
 [ "$(as_postgres "-c \"SELECT 1 FROM pg_database WHERE datname = 'seltavex'\"")" = 1 ] ||
     as_postgres "-c \"CREATE DATABASE seltavex OWNER seltavex\""
-PGPASSWORD=seltavex psql -v ON_ERROR_STOP=1 -q -h localhost -U seltavex -d seltavex -f schema.sql
+PGPASSWORD=seltavex PGOPTIONS="-c client_min_messages=warning" psql -v ON_ERROR_STOP=1 -q -h localhost -U seltavex -d seltavex -f schema.sql
