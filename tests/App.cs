@@ -52,7 +52,7 @@ internal static class App
     internal static Task<JsonElement> Delete(HttpClient client, string id) => Send(client, HttpMethod.Delete, "", null, ("Id", id));
 
     internal static async Task<string> AddedId(HttpClient client, string slug) =>
-        (await Add(client, "Page " + slug, slug)).GetProperty("data").GetProperty("id").GetString();
+        (await Add(client, "Page " + slug, slug)).Data().GetProperty("id").GetString();
 
     internal static string Status(this JsonElement response) => response.GetProperty("statusCode").GetString();
 
