@@ -7,6 +7,8 @@ using Microsoft.AspNetCore.Mvc.Testing;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 internal static class App
 {
     internal const string MenuId = "11111111-1111-1111-1111-111111111111";
