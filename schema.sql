@@ -33,6 +33,7 @@ CREATE TABLE IF NOT EXISTS "cf_Pages" (
     "UserNameDelete" text,
     "DeleteDate" timestamp NOT NULL
 );
+ALTER TABLE "cf_Pages" ADD COLUMN IF NOT EXISTS "UserIdDelete" text;
 
 CREATE TABLE IF NOT EXISTS "cf_Menus" (
     "Id" uuid PRIMARY KEY,

@@ -1,3 +1,5 @@
+using System.Net;
+using System.Net.Http.Json;
 using fendeFen.Helpers;
 using seltaVex.TranslationResource;
 using Xunit;
@@ -66,6 +68,10 @@ public class PageJobTests
         Assert.Equal("400", taken.Status());
         Assert.Equal(Messages.PageSlugAlreadyExists, taken.GetProperty("message").GetString());
         Assert.Equal(newSlug, (await App.GetById(_Client, id)).Data().GetProperty("slug").GetString());
+
+        var noTitle = await _Client.PutAsJsonAsync("api/v1/Page", new { Id = id, Title = "", Slug = newSlug, Content = "Changed" });
+        Assert.Equal(HttpStatusCode.BadRequest, noTitle.StatusCode);
+        Assert.Equal("Renamed", (await App.GetById(_Client, id)).Data().GetProperty("title").GetString());
     }
 
     [Fact]
@@ -73,13 +79,17 @@ public class PageJobTests
     {
         string slug = App.Fresh();
         string id = await App.AddedId(_Client, slug);
+        string creator = (await App.GetById(_Client, id)).Data().GetProperty("userIdInsert").GetString();
 
-        Assert.Equal("200", (await App.Delete(_Client, id)).Status());
+        Assert.Equal("200", (await App.Delete(App.Client(App.FullRole), id)).Status());
         using (var db = new ConfigurationHelper().GetConnection())
         {
             var row = db.Page.Single(x => x.Id == Guid.Parse(id));
             Assert.False(row.Active);
             Assert.NotEqual(default, row.DeleteDate);
+            Assert.Equal(creator, row.UserIdInsert);
+            Assert.NotNull(row.UserIdDelete);
+            Assert.NotEqual(creator, row.UserIdDelete);
         }
         Assert.Equal("404", (await App.List(_Client, slug)).Status());
         Assert.Equal("404", (await App.GetById(_Client, id)).Status());

@@ -1,5 +1,6 @@
 using System.Net;
 using System.Net.Http.Headers;
+using System.Net.Http.Json;
 using fendeFen.Helpers;
 using Microsoft.AspNetCore.Http;
 using seltaVex.TranslationResource;
@@ -41,21 +42,20 @@ public class PageRuleTests
     }
 
     [Fact]
-    public async Task Add_ValidatesTitleSlugUniqueSlugAndContentInOrder()
+    public async Task Add_RequiresTitleSlugAndContentAndASlugNoPageEverHeld()
     {
         string deletedSlug = App.Fresh(), slug = App.Fresh();
         await App.Delete(_Client, await App.AddedId(_Client, deletedSlug));
 
-        var noTitle = await App.Add(_Client, "", "", "");
-        Assert.Equal("400", noTitle.Status());
-        Assert.EndsWith(Messages.IsRequired, noTitle.GetProperty("message").GetString());
-        var noSlug = await App.Add(_Client, "Title", "", "");
-        Assert.Equal(Messages.SlugIsRequired, noSlug.GetProperty("message").GetString());
-        var usedSlug = await App.Add(_Client, "Title", deletedSlug, "");
+        foreach (var (field, missing) in new[] { ("Title", new { Title = "", Slug = slug, Content = "Body" }), ("Slug", new { Title = "Title", Slug = "", Content = "Body" }), ("Content", new { Title = "Title", Slug = slug, Content = "" }) })
+        {
+            HttpResponseMessage refused = await _Client.PostAsJsonAsync("api/v1/Page", missing);
+            Assert.Equal(HttpStatusCode.BadRequest, refused.StatusCode);
+            Assert.Contains($"The {field} field is required.", await refused.Content.ReadAsStringAsync());
+        }
+        var usedSlug = await App.Add(_Client, "Title", deletedSlug);
+        Assert.Equal("400", usedSlug.Status());
         Assert.Equal(Messages.PageSlugAlreadyExists, usedSlug.GetProperty("message").GetString());
-        var noContent = await App.Add(_Client, "Title", slug, "");
-        Assert.Equal("400", noContent.Status());
-        Assert.Equal("Content is required.", noContent.GetProperty("message").GetString());
 
         using var db = new ConfigurationHelper().GetConnection();
         Assert.Equal(1, db.Page.Count(x => x.Slug == deletedSlug));
@@ -82,6 +82,26 @@ public class PageRuleTests
         using var db = new ConfigurationHelper().GetConnection();
         Assert.NotNull(db.ErrorLogs.Find(errorId));
         Assert.False(db.Page.Any(x => x.Slug == slug));
+    }
+
+    [Fact]
+    public async Task Request_WhenTheDatabaseCannotBeReached_AnswersBadRequestWithoutAStackTrace()
+    {
+        var config = seltaVex.Infrastructure.Config.config;
+        string connection = config["ConnectionDB:DefaultConnection"];
+        config["ConnectionDB:DefaultConnection"] = connection + ";Port=1";
+        try
+        {
+            HttpResponseMessage response = await _Client.GetAsync("api/v1/Page");
+            Assert.Equal(HttpStatusCode.BadRequest, response.StatusCode);
+            string body = await response.Content.ReadAsStringAsync();
+            Assert.Contains("Inner Error:", body);
+            Assert.DoesNotContain("   at ", body);
+        }
+        finally
+        {
+            config["ConnectionDB:DefaultConnection"] = connection;
+        }
     }
 
     [Fact]

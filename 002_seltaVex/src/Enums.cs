@@ -338,7 +338,7 @@ namespace seltaVex
             [ArabicDescription("مؤتمر")]
             Conference,
 
-            [ArabicDescription("غير نشط")]
+            [ArabicDescription("ندوة")]
             Symposiums,
 
             [ArabicDescription("ندوة عبر الإنترنت")]

@@ -22,7 +22,7 @@ namespace seltaVex.Controllers
             }
             catch (Exception e)
             {
-                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException}" : string.Empty;
+                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException.Message}" : string.Empty;
                 return BadRequest(e.Message + innerexp);
             }
         }
@@ -37,7 +37,7 @@ namespace seltaVex.Controllers
             }
             catch (Exception e)
             {
-                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException}" : string.Empty;
+                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException.Message}" : string.Empty;
                 return BadRequest(e.Message + innerexp);
             }
         }
@@ -52,7 +52,7 @@ namespace seltaVex.Controllers
             }
             catch (Exception e)
             {
-                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException}" : string.Empty;
+                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException.Message}" : string.Empty;
                 return BadRequest(e.Message + innerexp);
             }
         }
@@ -67,7 +67,7 @@ namespace seltaVex.Controllers
             }
             catch (Exception e)
             {
-                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException}" : string.Empty;
+                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException.Message}" : string.Empty;
                 return BadRequest(e.Message + innerexp);
             }
         }
@@ -82,7 +82,7 @@ namespace seltaVex.Controllers
             }
             catch (Exception e)
             {
-                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException}" : string.Empty;
+                var innerexp = e.InnerException != null ? $" Inner Error: {e.InnerException.Message}" : string.Empty;
                 return BadRequest(e.Message + innerexp);
             }
         }

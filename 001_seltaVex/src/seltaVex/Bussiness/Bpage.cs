@@ -143,6 +143,7 @@ namespace seltaVex.Bussiness
 
                 var _Page = new Page();
                 _Page.Id = Guid.NewGuid();
+                _Page.Menu_Id = GetMenuId(_User);
                 _Page.No = _model.No;
                 _Page.Title = _model.Title;
                 _Page.Language = _model.Language;

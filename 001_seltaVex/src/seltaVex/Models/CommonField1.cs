@@ -42,6 +42,7 @@ namespace seltaVex.Models
         public DateTime UpdateDate { get; set; }
 
         public string UserNameDelete { get; set; }
+        public string UserIdDelete { get; set; }
 
         /// <summary>
         /// This is non-nullable, so a row that was never deleted holds default(DateTime).

@@ -470,7 +470,7 @@ namespace seltaVex.Processor
                             _Pages.Active = false;
                             _Pages.Action = ((int)R_Action_Type.New).ToString();
                             _Pages.Type = ((int)R_Type_Category.Delete).ToString();
-                            _Pages.UserIdInsert = _UserID.ToString();
+                            _Pages.UserIdDelete = _UserID.ToString();
                             _Pages.UserNameDelete = _Common._User.UserName;
                             _Pages.DeleteDate = _Common._Helper.GetCurrentDate();
                             _Pages.UpdateDate = _Common._Helper.GetCurrentDate();

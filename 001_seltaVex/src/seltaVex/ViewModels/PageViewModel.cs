@@ -58,14 +58,6 @@ namespace seltaVex.ViewModels
 
     public class PageAddModel : PageBaseViewModel
     {
-        public string Title { get; set; }
-        public string Slug { get; set; }
-        public string Content { get; set; }
-        public string CustomJs { get; set; }
-        public string SEO { get; set; }
-        public string Social { get; set; }
-        public string MetaTitle { get; set; }
-        public string MetaDescription { get; set; }
         public int? No { get; set; }
         public string Language { get; set; }
         public string Details { get; set; }
@@ -84,14 +76,6 @@ namespace seltaVex.ViewModels
         /// </summary>
         [Required]
         public Guid Id { get; set; }
-        public string Title { get; set; }
-        public string Slug { get; set; }
-        public string Content { get; set; }
-        public string CustomJs { get; set; }
-        public string SEO { get; set; }
-        public string Social { get; set; }
-        public string MetaTitle { get; set; }
-        public string MetaDescription { get; set; }
         public int? No { get; set; }
         public string Language { get; set; }
         public string Details { get; set; }
