@@ -76,46 +76,38 @@ namespace fendeFen.Helpers
         public string GetImageFolder()
         {
 
-            var _ImageUrl = Infrastructure.Config.config.GetSection("ImageFolder").Value;
-
-            return _ImageUrl;
+            return Infrastructure.Config.config.GetSection("ImageFolder").Value;
         }
 
 
         public string GetImageUrl()
         {
 
-            var _ImageUrl = Infrastructure.Config.config.GetSection("ImageUrl").Value;
-
-            return _ImageUrl;
+            return Infrastructure.Config.config.GetSection("ImageUrl").Value;
         }
 
         public string GetNotificationCompany()
         {
 
-            var _ImageUrl = Infrastructure.Config.config.GetSection("NotificationCompany").Value;
-
-            return _ImageUrl;
+            return Infrastructure.Config.config.GetSection("NotificationCompany").Value;
         }
 
         public string GetNotificationHost()
         {
 
-            var _ImageUrl = Infrastructure.Config.config.GetSection("NotificationHost").Value;
+            var _NotificationHost = Infrastructure.Config.config.GetSection("NotificationHost").Value;
 
             // The result ends with the userref parameter name and an equals sign, so a caller
             // appends the user reference directly; a missing host still gives the path, since null
             // concatenates as empty.
-            return _ImageUrl + "/Account/ValidateAccount?userref=";
+            return _NotificationHost + "/Account/ValidateAccount?userref=";
         }
 
 
         public string GetChangePasswordExpiry()
         {
 
-            var _ImageUrl = Infrastructure.Config.config.GetSection("ChangePasswordExpiry").Value;
-
-            return _ImageUrl;
+            return Infrastructure.Config.config.GetSection("ChangePasswordExpiry").Value;
         }
 
         public ApiResponse FileExtensionValidation(IFormFile formFile)
@@ -145,9 +137,7 @@ namespace fendeFen.Helpers
         public string GetLMSUrl()
         {
 
-            var _ImageUrl = Infrastructure.Config.config.GetSection("LMSMediaUrl").Value;
-
-            return _ImageUrl;
+            return Infrastructure.Config.config.GetSection("LMSMediaUrl").Value;
         }
 
 
