@@ -67,7 +67,7 @@ namespace seltaVex.Bussiness
             catch (Exception ex)
             {
                 res_api.Code = 400;
-                res_api.Message = ex.Message.ToString();
+                res_api.Message = ex.Message;
             }
             return res_api;
 
@@ -119,7 +119,7 @@ namespace seltaVex.Bussiness
             catch (Exception ex)
             {
                 res_api.Code = 400;
-                res_api.Message = ex.Message.ToString();
+                res_api.Message = ex.Message;
             }
             return res_api;
 
@@ -164,7 +164,7 @@ namespace seltaVex.Bussiness
             catch (Exception ex)
             {
                 res_api.Code = 400;
-                res_api.Message = ex.Message.ToString();
+                res_api.Message = ex.Message;
             }
             return res_api;
 
@@ -203,7 +203,7 @@ namespace seltaVex.Bussiness
             catch (Exception ex)
             {
                 res_api.Code = 400;
-                res_api.Message = ex.Message.ToString();
+                res_api.Message = ex.Message;
             }
             return res_api;
         }
@@ -235,7 +235,7 @@ namespace seltaVex.Bussiness
             catch (Exception ex)
             {
                 res_api.Code = 400;
-                res_api.Message = ex.Message.ToString();
+                res_api.Message = ex.Message;
             }
             return res_api;
 

@@ -132,7 +132,7 @@ namespace seltaVex.Processor
                     // same way.
                     var _Log = _Common.GetErrorLog(_DB, ex);
                     _APIResponse.statusCode = ((int)Status.Error).ToString();
-                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id.ToString()}";
+                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id}";
                     _APIResponse.error = Common.MessageArray(_APIResponse.message.ToString());
                 }
 
@@ -175,7 +175,7 @@ namespace seltaVex.Processor
                 {
                     var _Log = _Common.GetErrorLog(_DB, ex);
                     _APIResponse.statusCode = ((int)Status.Error).ToString();
-                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id.ToString()}";
+                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id}";
                     _APIResponse.error = Common.MessageArray(_APIResponse.message.ToString());
                 }
                 return _APIResponse;
@@ -241,9 +241,7 @@ namespace seltaVex.Processor
                                 return _APIResponse;
                             }
 
-                            string uniqueSlug = request.Slug;
-
-                            _Pages.Slug = uniqueSlug;
+                            _Pages.Slug = request.Slug;
 
                             if (string.IsNullOrEmpty(request.Content))
                             {
@@ -298,7 +296,7 @@ namespace seltaVex.Processor
                 {
                     var _Log = _Common.GetErrorLog(_DB, ex);
                     _APIResponse.statusCode = ((int)Status.Error).ToString();
-                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id.ToString()}";
+                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id}";
                     _APIResponse.error = Common.MessageArray(_APIResponse.message.ToString());
                 }
 
@@ -421,7 +419,7 @@ namespace seltaVex.Processor
                 {
                     var _Log = _Common.GetErrorLog(_DB, ex);
                     _APIResponse.statusCode = ((int)Status.Error).ToString();
-                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id.ToString()}";
+                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id}";
                     _APIResponse.error = Common.MessageArray(_APIResponse.message.ToString());
                 }
 
@@ -493,7 +491,7 @@ namespace seltaVex.Processor
                 {
                     var _Log = _Common.GetErrorLog(_DB, ex);
                     _APIResponse.statusCode = ((int)Status.Error).ToString();
-                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id.ToString()}";
+                    _APIResponse.message = $"{ErrorStatus.UhandledError.ToDescription()} Error ID:{_Log.Id}";
                     _APIResponse.error = Common.MessageArray(_APIResponse.message.ToString());
                 }
 
